@@ -3,6 +3,7 @@
 namespace SCVIEWERLib
 {
     using System.Linq;
+    using System.Reflection;
     using System.Runtime.InteropServices;
 
     public static class Scviewer
@@ -10,8 +11,7 @@ namespace SCVIEWERLib
         public static object[] Fire(_DScviewerEvents sink, int dispId, params object[] args)
         {
             var method = typeof(_DScviewerEvents).GetMethods()
-                .Single(m => m.GetCustomAttributes(typeof(DispIdAttribute), false)
-                    .Cast<DispIdAttribute>().Any(d => d.Value == dispId));
+                .Single(m => m.GetCustomAttribute<DispIdAttribute>().Value == dispId);
             method.Invoke(sink, args);
             return args;
         }
